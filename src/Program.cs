@@ -1,0 +1,31 @@
+using System;
+using System.IO.Ports;
+using System.Windows.Forms;
+
+namespace AnalogScope
+{
+    static class Program
+    {
+        /// <summary>
+        /// Arguments: the serial port's name, then its baud rate (9600 when not given).
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            SerialPort port = new SerialPort(args[0], (args.Length > 1) ? int.Parse(args[1]) : 9600);
+            port.Open();
+
+            UserControlSetup setup = new UserControlSetup();
+            setup.SendCommand = new SendCommand(port);
+            setup.ReceiveCommand = new ReceiveCommand(port);
+
+            Form form = new Form();
+            form.Text = "AnalogScope";
+            form.ClientSize = setup.Size;
+            setup.Dock = DockStyle.Fill;
+            form.Controls.Add(setup);
+            Application.Run(form);
+            port.Close();
+        }
+    }
+}
