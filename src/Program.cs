@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace AnalogScope
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Arguments: the serial port's name, then its baud rate (9600 when not given).
@@ -14,7 +14,15 @@ namespace AnalogScope
         {
             SerialPort port = new SerialPort(args[0], (args.Length > 1) ? int.Parse(args[1]) : 9600);
             port.Open();
+            Application.Run(CreateForm(port));
+            port.Close();
+        }
 
+        /// <summary>
+        /// The window: a setup panel that sends and receives on the open port.
+        /// </summary>
+        public static Form CreateForm(SerialPort port)
+        {
             UserControlSetup setup = new UserControlSetup();
             setup.SendCommand = new SendCommand(port);
             setup.ReceiveCommand = new ReceiveCommand(port);
@@ -24,8 +32,7 @@ namespace AnalogScope
             form.ClientSize = setup.Size;
             setup.Dock = DockStyle.Fill;
             form.Controls.Add(setup);
-            Application.Run(form);
-            port.Close();
+            return form;
         }
     }
 }

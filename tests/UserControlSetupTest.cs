@@ -8,7 +8,7 @@ using Xunit;
 namespace AnalogScope
 {
     /// <summary>
-    /// Each test joins the panel to the device stand-in as Program does and clicks its buttons.
+    /// Each test opens the window Program opens, on the device stand-in, and clicks its buttons.
     /// The tests share one device, so they stay in this one class and run one after another.
     /// </summary>
     public class UserControlSetupTest : IDisposable
@@ -23,11 +23,8 @@ namespace AnalogScope
         {
             m_port = new SerialPort(Environment.GetEnvironmentVariable("ANALOGSCOPE_PORT"), 9600);
             m_port.Open();
-            m_setup = new UserControlSetup();
-            m_setup.SendCommand = new SendCommand(m_port);
-            m_setup.ReceiveCommand = new ReceiveCommand(m_port);
-            m_form = new Form();
-            m_form.Controls.Add(m_setup);
+            m_form = Program.CreateForm(m_port);
+            m_setup = (UserControlSetup)m_form.Controls[0];
             m_form.Show();
 
             // A message box is modal under Mono and would hang the run: close it and fail.
